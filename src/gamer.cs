@@ -13,7 +13,7 @@ namespace Monopoly
     public class gamer
         
     {
-        bool wait;
+        volatile bool wait;
         public int x;
         public int y;
         public int i;
@@ -162,6 +162,8 @@ namespace Monopoly
                  gr1.DrawImage(Dice_00, new Point(50, 25));
              }
              #endregion
+             Dice_00.Dispose();
+             blackPen.Dispose();
         }//methode
         #endregion
 
@@ -196,7 +198,7 @@ namespace Monopoly
         //timer- methode erstellen um den translationsprozess in einzelne schritte zu unterteilen
         public void OnTimedEvent(System.Object source, ElapsedEventArgs e)
         {
-            // Runs on a thread-pool thread and only releases the busy-wait in ziehen.
+            // Runs on a thread-pool thread and only releases the wait in ziehen.
             wait = false;
         }//ziel des timers
 
@@ -233,7 +235,7 @@ namespace Monopoly
             }
 
            
-           // A 50 ms interval combined with the busy-wait below makes each field step take about
+           // A 50 ms interval combined with the wait below makes each field step take about
            // 50 ms.
            t.Start();
 
@@ -340,10 +342,10 @@ namespace Monopoly
 			   
 			   //wartet bis der timer den nächsten schritt freigibt
                wait = t.Enabled = true;
-               // Blocks the UI thread until the timer sets wait to false. wait is not volatile, so
-               // this relies on the loop reading the field again on each pass. The form cannot
-               // process input while this loop runs.
-               do{} while (wait);
+               // Blocks the UI thread until the timer sets wait to false. wait is volatile, so the
+               // loop reads the field again on each pass, and it sleeps between reads instead of
+               // spinning. The form cannot process input while this loop runs.
+               do{ System.Threading.Thread.Sleep(1); } while (wait);
             }//for schleife
 			
 			//wir zerstören den timer

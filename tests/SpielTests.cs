@@ -129,7 +129,13 @@ public class SpielTests : System.IDisposable
             zug(form, 1, 3, 4);
             Assert.Equal(feld(form.pictureBox1, -7, 0), form.sf1.Location);
 
+            //das warten zwischen den schritten hält keinen kern beschäftigt
+            var prozess = System.Diagnostics.Process.GetCurrentProcess();
+            var rechenzeit = prozess.TotalProcessorTime;
+            var uhr = System.Diagnostics.Stopwatch.StartNew();
             zug(form, 2, 5, 6);
+            prozess.Refresh();
+            Assert.InRange((prozess.TotalProcessorTime - rechenzeit).TotalMilliseconds, 0, uhr.ElapsedMilliseconds / 2);
             Assert.Equal(feld(form.pictureBox11, 0, -1, 25), form.sf2.Location);
         }
     }

@@ -109,7 +109,7 @@ namespace Monopoly
         void anzeigen()
         {
             label1.Text = "Am Zug: " + spieler[spiel.i - 1].name;
-            for (int n = 0; n < spiel.q; n++)
+            for (int n = 0; n < spiel.spieleranzahl; n++)
             {
                 label1.Text += "\n" + spieler[n].name + ": " + spieler[n].konto + " €" + (spieler[n].jail > 0 ? " (im Gefängnis)" : "");
             }

@@ -17,7 +17,7 @@ namespace Monopoly
         public int x;
         public int y;
         public int i;
-        public int q;
+        public int spieleranzahl;
 
         public Form1 form;
         monopolyspieler A;
@@ -27,7 +27,7 @@ namespace Monopoly
 
         public gamer(int spieleranzahl, Form1 form, monopolyspieler a, monopolyspieler b, monopolyspieler c, monopolyspieler d)
         {
-            q = spieleranzahl;
+            this.spieleranzahl = spieleranzahl;
             this.form = form;
             A = a;    B = b;   C = c;    D = d;
         }//konstruktor
@@ -171,10 +171,10 @@ namespace Monopoly
         //zählmethode, die die spielreihenfolge bestimmt
         public int wer_ist_dran(int i)
         {
-            // Cycles 1..q and skips 0. With q = 4: 4+1 = 5, 5 % 5 = 0, which becomes 1; 2+1 = 3
+            // Cycles 1..spieleranzahl and skips 0. With 4 players: 4+1 = 5, 5 % 5 = 0, which becomes 1; 2+1 = 3
             // stays 3.
             i = i + 1;
-            i = i % (q + 1);
+            i = i % (spieleranzahl + 1);
             if (i == 0)
             {
                 i = 1;

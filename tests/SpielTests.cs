@@ -62,7 +62,7 @@ public class SpielTests : System.IDisposable
             einstellungen.radioButton12.Checked = true;
             form.spiel_starten(einstellungen);
 
-            Assert.Equal(3, form.spiel.q);
+            Assert.Equal(3, form.spiel.spieleranzahl);
             Assert.Equal(new[] { "Anna", "Bert", "Cara" }, form.spieler.Take(3).Select(s => s.name));
             Assert.All(form.spieler.Take(3), s => Assert.Equal(3000, s.konto));
             Assert.Same(einstellungen.pictureBox1.BackgroundImage, form.sf1.Image);

@@ -296,7 +296,7 @@ namespace Monopoly
                    if (rundenfertig)
                    {
                        A.konto = A.konto + 400;
-                       MessageBox.Show(A.name.ToString() + " erhält 400€ Jahreseinkommen", "+ + + + + + + + + +", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                       MessageBox.Show(A.name + " erhält 400€ Jahreseinkommen", "+ + + + + + + + + +", MessageBoxButtons.OK, MessageBoxIcon.Information);
                        rundenfertig = false;
                    }
                }
@@ -307,7 +307,7 @@ namespace Monopoly
                    if (rundenfertig)
                    {
                        B.konto = B.konto + 400;
-                       MessageBox.Show(B.name.ToString() + " erhält 400€ Jahreseinkommen", "+ + + + + + + + + +", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                       MessageBox.Show(B.name + " erhält 400€ Jahreseinkommen", "+ + + + + + + + + +", MessageBoxButtons.OK, MessageBoxIcon.Information);
                        rundenfertig = false;
                    }
                }
@@ -318,7 +318,7 @@ namespace Monopoly
                    if (rundenfertig)
                    {
                        C.konto = C.konto + 400;
-                       MessageBox.Show(C.name.ToString() + " erhält 400€ Jahreseinkommen", "+ + + + + + + + + +", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                       MessageBox.Show(C.name + " erhält 400€ Jahreseinkommen", "+ + + + + + + + + +", MessageBoxButtons.OK, MessageBoxIcon.Information);
                        rundenfertig = false;
                    }
                }
@@ -329,7 +329,7 @@ namespace Monopoly
                    if (rundenfertig)
                    {
                        D.konto = D.konto + 400;
-                       MessageBox.Show(D.name.ToString() + " erhält 400€ Jahreseinkommen", "+ + + + + + + + + +", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                       MessageBox.Show(D.name + " erhält 400€ Jahreseinkommen", "+ + + + + + + + + +", MessageBoxButtons.OK, MessageBoxIcon.Information);
                        rundenfertig = false;
                    }
                }

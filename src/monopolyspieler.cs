@@ -42,7 +42,7 @@ namespace Monopoly
                switch (spieler_nr)
                {
                    case 1:
-                       name = einstellungen.textBox1.Text.ToString();
+                       name = einstellungen.textBox1.Text;
                        // The radio buttons are independent checks, not else-if; if several were
                        // checked, the last one checked in this order decides the image. With none
                        // checked the token keeps whatever image it had.
@@ -68,7 +68,7 @@ namespace Monopoly
                    // Player 2 reads radioButton5 to 8, player 3 reads 9 to 12 and player 4 reads
                    // 13 to 16, all mapping onto the same four token pictures.
                    case 2:
-                       name = einstellungen.textBox2.Text.ToString();
+                       name = einstellungen.textBox2.Text;
                        if (einstellungen.radioButton5.Checked == true)
                        {
                            layer.sf2.Image = einstellungen.pictureBox1.BackgroundImage;
@@ -90,7 +90,7 @@ namespace Monopoly
                        layer.sf2.Location = p;
                        break;
                    case 3:
-                       name = einstellungen.textBox3.Text.ToString();
+                       name = einstellungen.textBox3.Text;
                        if (einstellungen.radioButton9.Checked == true)
                        {
                            layer.sf3.Image = einstellungen.pictureBox1.BackgroundImage;
@@ -112,7 +112,7 @@ namespace Monopoly
                        layer.sf3.Location = p;
                        break;
                    case 4:
-                       name = einstellungen.textBox4.Text.ToString();
+                       name = einstellungen.textBox4.Text;
                        if (einstellungen.radioButton13.Checked == true)
                        {
                            layer.sf4.Image = einstellungen.pictureBox1.BackgroundImage;

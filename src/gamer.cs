@@ -190,7 +190,7 @@ namespace Monopoly
            // A double ends jail time at once. Otherwise the counter drops by one with no floor, so
            // a caller passing 0 gets -1.
            if (i == j) return 0;
-           else return in_jail = (in_jail - 1);
+           else return in_jail - 1;
         }//methode
         #endregion
 
